@@ -95,11 +95,11 @@ namespace WordCaster
                 string url = Regex.Replace(
                     Definition.URL,
                     @"{([Tt][Ee][Rr][Mm])}",
-                    searchTerm);
+                    Uri.EscapeDataString(searchTerm));
 
                 byte[] returnBytes = webClient.DownloadData(url);
 
-                stripped = Encoding.ASCII.GetString(returnBytes);
+                stripped = Encoding.UTF8.GetString(returnBytes);
                 stripped = WordCasterUtilities.StripHTML(stripped);
             }
 
@@ -110,7 +110,7 @@ namespace WordCaster
         {
             string definition = string.Empty;
             // Unlike the URL, only the exact "{Term}" is replaced here.
-            string htmlRegEx = Definition.DefinitionRegEx.Replace("{Term}", searchTerm);
+            string htmlRegEx = Definition.DefinitionRegEx.Replace("{Term}", Regex.Escape(searchTerm));
 
             Regex r = new Regex(htmlRegEx, RegexOptions.IgnoreCase | RegexOptions.Compiled);
             MatchCollection mc = r.Matches(searchResult);

@@ -110,7 +110,7 @@ namespace WordCaster.Tests
                 Define(form, "cat");
 
                 WordCasterControl[] panels = Panels(form);
-                Assert.Equal("cat: a small domesticated carnivorous mammal with soft fur.", DefinitionText(panels[0]));
+                Assert.Equal("cat: a small domesticated carnivorous mammal with soft fur (French: félin).", DefinitionText(panels[0]));
                 Assert.Matches(@"^Cat\s+Meaning - A feline animal kept as a pet\.$", DefinitionText(panels[1]));
             }
         }
