@@ -54,19 +54,19 @@ namespace WordCaster
         {
             // The item text is the displayed Key, which is the site name that keys both
             // dictionaries.
-            string siteDefinition = cbxDictionarySites.Items[this.cbxDictionarySites.SelectedIndex].Text;
+            string siteName = cbxDictionarySites.Items[this.cbxDictionarySites.SelectedIndex].Text;
 
             // At most one panel per site.
-            if (!_DefinitionControls.ContainsKey(siteDefinition))
+            if (!_DefinitionControls.ContainsKey(siteName))
             {
-                WordCasterControl control = new WordCasterControl(_SiteDefinitions[siteDefinition]);
-                _DefinitionControls.Add(siteDefinition, control);
+                WordCasterControl control = new WordCasterControl(_SiteDefinitions[siteName]);
+                _DefinitionControls.Add(siteName, control);
                 flpControls.Controls.Add(control);
                 control.Dock = DockStyle.Top;
             }
             else
             {
-                MessageBox.Show(string.Format("The site {0} has already been added.", siteDefinition));
+                MessageBox.Show(string.Format("The site {0} has already been added.", siteName));
             }
         }
 
