@@ -29,18 +29,15 @@ namespace WordCaster
         /// <returns>The number of matches.</returns>
         public static int ProcessDefinition(string inputString, string regExForDefinition, out string definitionText)
         {
-            int count;
-
             // Case-sensitive. When there is no match, definitionText is empty and the count is 0.
             MatchCollection mc = Regex.Matches(inputString, regExForDefinition);
-            count = mc.Count;
 
             if (mc.Count > 0)
                 definitionText = mc[0].Value;
             else
                 definitionText = string.Empty;
 
-            return count;
+            return mc.Count;
         }
     }
 }
